@@ -9,16 +9,6 @@ namespace ANAMNEZ
     public partial class ANAMNEZALMA : Form
     {
         /// <summary>
-        /// Flag values for the state returned by InternetGetConnectedState. Only CONFIGURED is
-        /// tested, and only in a check that runs before the call.
-        /// </summary>
-        public enum InternetConnectionState : int
-        {
-            INTERNET_CONNECTION_OFFLINE = 0x20,
-            INTERNET_CONNECTION_CONFIGURED = 0x40
-        }
-
-        /// <summary>
         /// Each history checkbox below enables its detail text box only while checked. The text
         /// already typed is kept when the box is disabled.
         /// </summary>
