@@ -162,8 +162,12 @@ namespace ANAMNEZ
                 okuyucu.XmlResolver = null;
                 // Each pass looks at one node. Only element start nodes whose name matches a known
                 // tag are used. Any other node, and any unknown tag, is skipped without error.
-                while (okuyucu.Read())
+                // An empty field has no text, so its Read lands on the next element, which the
+                // next pass then handles without reading past it.
+                bool oku = true;
+                while (!oku || okuyucu.Read())
                 {
+                    int derinlik = okuyucu.Depth;
                     // The id attribute of Layer1 is read into a local variable and not used
                     // anywhere else in this method.
                     if ((okuyucu.Name == "Layer1") && (okuyucu.NodeType == XmlNodeType.Element))
@@ -341,6 +345,7 @@ namespace ANAMNEZ
                     else if ((okuyucu.Name == "dayrtrh2") && (okuyucu.NodeType == XmlNodeType.Element))
                     { okuyucu.Read(); this.dataGridView1[3, 2].Value = okuyucu.Value; }
 
+                    oku = !(okuyucu.NodeType == XmlNodeType.Element && okuyucu.Depth > derinlik);
                 }
             }
             catch
