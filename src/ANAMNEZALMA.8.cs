@@ -516,7 +516,7 @@ namespace ANAMNEZ
 
                     SqlConnection con;
                     con = new SqlConnection();
-                    con.ConnectionString = "Data Source=203.0.113.10;User ID=appuser;Password=YOUR_DB_PASSWORD;Initial Catalog=isgdatakeys";
+                    con.ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["isgdatakeys"].ConnectionString;
                     if (con.State == System.Data.ConnectionState.Closed)
                     {
                         con.Open();
