@@ -22,6 +22,7 @@ namespace ANAMNEZ.Tests
             "aLKOLSUREAYComboBox", "aLKOLSIKLIKCombobox", "aLKOLBIRAKMISAYComboBox", "aLKOLBIRAKMISYILComboBox"
         };
 
+        // Amount and duration first, then the quit month and year.
         static readonly string[] SmokingDetails =
         {
             "sIGARAGUNDEKACADETTextBox", "sUREYILTextBox", "sUREAYComboBox", "sIGARABIRAKMISAYComboBox", "sIGARABIRAKMISYILComboBox"
@@ -230,16 +231,20 @@ namespace ANAMNEZ.Tests
             }
         }
 
-        static void AssertEnabled(User user, string[] fields, params bool[] enabled)
+        /// <summary>
+        /// Ticks "yes", "quit" and "no" in turn: each leaves only itself ticked and enables the
+        /// duration and amount fields for yes and quit, and the quit month and year for quit alone.
+        /// </summary>
+        static void AssertRadioButtons(User user, string no, string yes, string quit, string[] details)
         {
-            for (int i = 0; i < fields.Length; i++)
-                Assert.True(enabled[i] == user.Get<Control>(fields[i]).Enabled, fields[i]);
-        }
-
-        static void AssertOnlyTicked(User user, string ticked, params string[] boxes)
-        {
-            foreach (string box in boxes)
-                Assert.True((box == ticked) == user.Get<CheckBox>(box).Checked, box);
+            foreach (string choice in new[] { yes, quit, no })
+            {
+                user.Get<CheckBox>(choice).Checked = true;
+                foreach (string box in new[] { no, yes, quit })
+                    Assert.True((box == choice) == user.Get<CheckBox>(box).Checked, box);
+                for (int i = 0; i < details.Length; i++)
+                    Assert.True((choice == quit || choice == yes && i < 3) == user.Get<Control>(details[i]).Enabled, choice + " " + details[i]);
+            }
         }
 
         [Fact]
@@ -247,27 +252,8 @@ namespace ANAMNEZ.Tests
         {
             using (var user = new User())
             {
-                string[] smoking = { "sIGARAHAYIRCheckBox", "sIGARAEVETCheckBox", "sIGARABIRAKMISCheckBox" };
-                user.Get<CheckBox>("sIGARAEVETCheckBox").Checked = true;
-                AssertOnlyTicked(user, "sIGARAEVETCheckBox", smoking);
-                AssertEnabled(user, SmokingDetails, true, true, true, false, false);
-                user.Get<CheckBox>("sIGARABIRAKMISCheckBox").Checked = true;
-                AssertOnlyTicked(user, "sIGARABIRAKMISCheckBox", smoking);
-                AssertEnabled(user, SmokingDetails, true, true, true, true, true);
-                user.Get<CheckBox>("sIGARAHAYIRCheckBox").Checked = true;
-                AssertOnlyTicked(user, "sIGARAHAYIRCheckBox", smoking);
-                AssertEnabled(user, SmokingDetails, false, false, false, false, false);
-
-                string[] alcohol = { "aLKOLHAYIRCheckBox", "aLKOLEVETCheckBox", "aLKOLBIRAKMISCheckBox" };
-                user.Get<CheckBox>("aLKOLEVETCheckBox").Checked = true;
-                AssertOnlyTicked(user, "aLKOLEVETCheckBox", alcohol);
-                AssertEnabled(user, AlcoholDetails, true, true, true, false, false);
-                user.Get<CheckBox>("aLKOLBIRAKMISCheckBox").Checked = true;
-                AssertOnlyTicked(user, "aLKOLBIRAKMISCheckBox", alcohol);
-                AssertEnabled(user, AlcoholDetails, true, true, true, true, true);
-                user.Get<CheckBox>("aLKOLHAYIRCheckBox").Checked = true;
-                AssertOnlyTicked(user, "aLKOLHAYIRCheckBox", alcohol);
-                AssertEnabled(user, AlcoholDetails, false, false, false, false, false);
+                AssertRadioButtons(user, "sIGARAHAYIRCheckBox", "sIGARAEVETCheckBox", "sIGARABIRAKMISCheckBox", SmokingDetails);
+                AssertRadioButtons(user, "aLKOLHAYIRCheckBox", "aLKOLEVETCheckBox", "aLKOLBIRAKMISCheckBox", AlcoholDetails);
             }
         }
 
