@@ -68,17 +68,9 @@ class Reader:
         self.unpack('<B')  # status flags
         if self.unpack('<B') != NVARCHAR:
             raise ValueError('only nvarchar parameters are handled')
-        maxlen = self.unpack('<H')
+        if self.unpack('<H') == 0xFFFF:
+            raise ValueError('nvarchar(max) parameters are not handled')
         self.take(5)  # collation
-        if maxlen == 0xFFFF:  # nvarchar(max): total length, then chunks up to a zero-length one
-            if self.unpack('<Q') == 0xFFFFFFFFFFFFFFFF:
-                return name, None
-            data = b''
-            while True:
-                size = self.unpack('<I')
-                if size == 0:
-                    return name, data.decode('utf-16-le')
-                data += self.take(size)
         size = self.unpack('<H')
         return name, None if size == 0xFFFF else self.take(size).decode('utf-16-le')
 
@@ -86,7 +78,7 @@ class Reader:
 class Session(socketserver.BaseRequestHandler):
     def receive(self):
         """One TDS message: the payload of its packets up to the end-of-message one."""
-        payload, kind = b'', None
+        payload = b''
         while True:
             header = self.read(8)
             if not header:
