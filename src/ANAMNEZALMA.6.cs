@@ -109,6 +109,7 @@ namespace ANAMNEZ
 		/// </summary>
 		private void button6_Click(object sender, System.EventArgs e)
 		{
+			XmlTextWriter xmlOlustur=null;
 			try 
 			{
 				// Name and TC number come first because they also form the file name below.
@@ -223,7 +224,7 @@ namespace ANAMNEZ
 				// A null encoding makes the writer use UTF-8. The kayitlar folder under the
 				// start-up directory is not created here. If it is missing, the constructor throws
 				// and the catch below shows "Hata".
-				XmlTextWriter xmlOlustur=new XmlTextWriter(Application.StartupPath+"\\kayitlar\\"+dosyaadi+".xml",null);
+				xmlOlustur=new XmlTextWriter(Application.StartupPath+"\\kayitlar\\"+dosyaadi+".xml",null);
 				xmlOlustur.Formatting=Formatting.Indented;
 				xmlOlustur.WriteStartDocument();
 				// No element is closed until the end, so each element becomes the parent of the
@@ -397,15 +398,15 @@ namespace ANAMNEZ
 				for(int i=0;i<dataGridView1.RowCount-1;i++)
 				{
 					xmlOlustur.WriteStartElement("dsektor"+i);
-					// An empty cell has a null Value, so ToString throws. The save then stops
-					// partway, and the generic error message is shown.
-					xmlOlustur.WriteString(dataGridView1.Rows[i].Cells[0].Value.ToString());
+					// An empty cell has a null Value, which Convert.ToString writes as an empty
+					// element.
+					xmlOlustur.WriteString(Convert.ToString(dataGridView1.Rows[i].Cells[0].Value));
 					xmlOlustur.WriteStartElement("dyaptigi"+i);
-					xmlOlustur.WriteString(dataGridView1.Rows[i].Cells[1].Value.ToString());
+					xmlOlustur.WriteString(Convert.ToString(dataGridView1.Rows[i].Cells[1].Value));
 					xmlOlustur.WriteStartElement("dbastrh"+i);
-					xmlOlustur.WriteString(dataGridView1.Rows[i].Cells[2].Value.ToString());
+					xmlOlustur.WriteString(Convert.ToString(dataGridView1.Rows[i].Cells[2].Value));
 					xmlOlustur.WriteStartElement("dayrtrh"+i);
-					xmlOlustur.WriteString(dataGridView1.Rows[i].Cells[3].Value.ToString());
+					xmlOlustur.WriteString(Convert.ToString(dataGridView1.Rows[i].Cells[3].Value));
 
 				}
 				// This closes only the innermost element. WriteEndDocument then closes every
@@ -421,6 +422,8 @@ namespace ANAMNEZ
 			}
 			catch
 			{
+				// A save that fails after the file was created still releases it.
+				if(xmlOlustur!=null) xmlOlustur.Close();
 				MessageBox.Show("Hata");
 			}
 		}

@@ -122,6 +122,14 @@ namespace ANAMNEZ.Tests
                 Assert.Equal("İnşaat", Text(record, "dsektor1"));
                 Assert.Equal("10.11.2012", Text(record, "dayrtrh1"));
                 Assert.Null(record.SelectSingleNode("//dsektor2"));
+
+                // Saved again with a previous job whose start date is left empty.
+                user.Get<DataGridView>("dataGridView1").Rows.Add("Tekstil", "Dokumacı", null, "01.01.2015");
+                Assert.Equal(new[] { "Başarılı" }, user.Click("button6"));
+                record.Load(path);
+                Assert.Equal("Ayşe Kaya", Text(record, "adi"));
+                Assert.Equal("Tekstil", Text(record, "dsektor2"));
+                Assert.Equal("01.01.2015", Text(record, "dayrtrh2"));
                 File.Delete(path);
             }
         }
