@@ -21,7 +21,7 @@ namespace ANAMNEZ
                 kONJKROHASTTextBox.Text = "Özellik yok.";
                 bAGTETANOZCheckBox.Checked = false;
                 // Controls that depend on a checkbox are disabled rather than cleared. Their Text
-                // is blanked separately further down, or not at all.
+                // is blanked separately further down.
                 bAGTETTRHComboBox.Enabled = false;
                 bAGHEPATITCheckBox.Checked = false;
                 bAGHEPATITTRHComboBox.Enabled = false;
@@ -83,8 +83,24 @@ namespace ANAMNEZ
                 // it meets each dsektorN element and then writes to row N by fixed index. Any
                 // leftover rows would shift the new data away from row 0.
                 dataGridView1.Rows.Clear();
-                // Workplace detail fields other than these three are not reset here, so they keep
-                // their earlier contents unless the file contains the matching element.
+                // Every field the file can fill is emptied, so a record that lacks an element
+                // shows none of the previous record's value.
+                cARITextBox.Text = "";
+                kURULUSTextBox.Text = "";
+                iSYERITELTextBox.Text = "";
+                aDRESTextBox.Text = "";
+                tEHLIKESINIFIComboBox.Text = "";
+                sSKSICILNOTextBox.Text = "";
+                bAGHEPATITTRHComboBox.Text = "";
+                bAGTETTRHComboBox.Text = "";
+                bAGDIGER1TextBox.Text = "";
+                bAGDIGER1TRHComboBox.Text = "";
+                yATISTANITextBox.Text = "";
+                nEAMELIYATITextBox.Text = "";
+                nEISKAZASITextBox.Text = "";
+                mESLEKHASTTANITextBox.Text = "";
+                nEVEORANITextBox.Text = "";
+                nETEDAVIGORTextBox.Text = "";
                 mESLEGITextBox.Text = "";
                 cALISTIGIBOLUMTextBox.Text = "";
                 yAPTIGIISTextBox.Text = "";
@@ -124,7 +140,7 @@ namespace ANAMNEZ
             // empty path then throws, so control goes to the second catch and the "Hata" box is
             // shown after the information message.
             String adres = String.Empty;  //dosyanin tam yolu
-            XmlTextReader okuyucu;
+            XmlTextReader okuyucu = null;
             string id;
 
             // The dialog title and filter are set on every call, so the picker only lists .xml
@@ -347,12 +363,14 @@ namespace ANAMNEZ
 
                     oku = !(okuyucu.NodeType == XmlNodeType.Element && okuyucu.Depth > derinlik);
                 }
+                okuyucu.Close();
             }
             catch
             {
                 // One generic message covers all load failures: a missing file, malformed XML, a
                 // bad boolean or date value, or a grid index error. Whatever was loaded before the
-                // failure stays on the form.
+                // failure stays on the form, and the file is released.
+                if (okuyucu != null) okuyucu.Close();
                 MessageBox.Show("Hata");
             }
         }

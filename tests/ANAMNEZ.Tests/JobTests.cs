@@ -170,7 +170,6 @@ namespace ANAMNEZ.Tests
                 user.Click("button7");
 
                 Assert.Empty(user.Click("button1", path));
-                File.Delete(path);
 
                 Assert.Equal("Ali Demir", user.Get<TextBox>("aDITextBox").Text);
                 Assert.Equal("42345678901", user.Get<MaskedTextBox>("tCNOTextBox").Text);
@@ -188,6 +187,23 @@ namespace ANAMNEZ.Tests
                 Assert.Equal("04.05.2006", jobs[3, 0].Value);
                 Assert.Equal("İnşaat", jobs[0, 1].Value);
                 Assert.Equal("10.11.2012", jobs[3, 1].Value);
+
+                // The opened record can be saved again over its own file.
+                Assert.Equal(new[] { "Başarılı" }, user.Click("button6"));
+                File.Delete(path);
+
+                // A record that lacks the workplace, other-vaccine and history details leaves
+                // none of the previous worker's on the form.
+                user.Get<TextBox>("cARITextBox").Text = "Demir Metal";
+                user.Get<TextBox>("bAGDIGER1TextBox").Text = "Grip aşısı";
+                string older = Path.Combine(Kayitlar, "Veli Can 62345678901.xml");
+                File.WriteAllText(older, "<Layer1 id=\"Veli Can 62345678901\"><adi>Veli Can<tcno>62345678901</tcno></adi></Layer1>");
+                Assert.Empty(user.Click("button1", older));
+                File.Delete(older);
+                Assert.Equal("Veli Can", user.Get<TextBox>("aDITextBox").Text);
+                Assert.Equal("", user.Get<TextBox>("cARITextBox").Text);
+                Assert.Equal("", user.Get<TextBox>("bAGDIGER1TextBox").Text);
+                Assert.Equal("", user.Get<TextBox>("yATISTANITextBox").Text);
 
                 Assert.Equal(new[] { "anemnez seçimi ", "Hata" }, user.Click("button1", (string)null));
             }
