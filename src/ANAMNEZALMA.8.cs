@@ -498,6 +498,7 @@ namespace ANAMNEZ
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
+            SqlConnection con = null;
             try
             {
                 string yol = null;
@@ -514,7 +515,6 @@ namespace ANAMNEZ
                 if (internetconnection == true)
                 {
 
-                    SqlConnection con;
                     con = new SqlConnection();
                     con.ConnectionString = System.Configuration.ConfigurationManager.ConnectionStrings["isgdatakeys"].ConnectionString;
                     if (con.State == System.Data.ConnectionState.Closed)
@@ -545,8 +545,7 @@ namespace ANAMNEZ
                         yol = DataTable31.Rows[0].ItemArray[2].ToString();
                     }
 
-                    // An exception thrown by Open or Fill skips this Close and goes straight to
-                    // the catch.
+                    // An exception thrown by Open or Fill skips this Close; the catch closes it.
                     con.Close();
 
 
@@ -570,6 +569,7 @@ namespace ANAMNEZ
             }
             catch
             {
+                if (con != null) con.Close();
                 MessageBox.Show("Videoya bağlanılamadı");
             }
         }
