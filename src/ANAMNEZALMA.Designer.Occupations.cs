@@ -1,11 +1,3 @@
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.ComponentModel.Design;
-using System.Windows.Forms;
-using System.Data.OleDb;
-using ANAMNEZ;
-
-
 namespace ANAMNEZ
 {
 	public partial class ANAMNEZALMA : System.Windows.Forms.Form
