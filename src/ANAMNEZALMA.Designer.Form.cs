@@ -528,7 +528,7 @@ namespace ANAMNEZ
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1044, 703);
-            this.Controls.Add((Control)this.tableLayoutPanel1);
+            this.Controls.Add(this.tableLayoutPanel1);
             this.Icon = (Icon)resources.GetObject("$this.Icon");
             this.Name = "ANAMNEZALMA";
             this.StartPosition = FormStartPosition.CenterScreen;

@@ -259,7 +259,7 @@ namespace ANAMNEZ
                     else if ((okuyucu.Name == "sigarabirakok") && (okuyucu.NodeType == XmlNodeType.Element))
                     { okuyucu.Read(); this.sIGARABIRAKMISCheckBox.Checked = Convert.ToBoolean(okuyucu.Value); }
                     else if ((okuyucu.Name == "sureay") && (okuyucu.NodeType == XmlNodeType.Element))
-                    { okuyucu.Read(); this.sUREAYComboBox.Text = (okuyucu.Value); }
+                    { okuyucu.Read(); this.sUREAYComboBox.Text = okuyucu.Value; }
                     else if ((okuyucu.Name == "sureyil") && (okuyucu.NodeType == XmlNodeType.Element))
                     { okuyucu.Read(); this.sUREYILTextBox.Text = okuyucu.Value; }
                     else if ((okuyucu.Name == "sigaragunde") && (okuyucu.NodeType == XmlNodeType.Element))

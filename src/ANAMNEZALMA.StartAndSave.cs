@@ -112,7 +112,7 @@ namespace ANAMNEZ
 			try 
 			{
 				// Name and TC number come first because they also form the file name below.
-				if(aDITextBox.Text.ToString()==string.Empty || tCNOTextBox.Text==string.Empty)
+				if(aDITextBox.Text==string.Empty || tCNOTextBox.Text==string.Empty)
 				{
 					MessageBox.Show("Adı soyadı ve TC no boş olamaz");
 					return;
@@ -120,7 +120,7 @@ namespace ANAMNEZ
 				// Convert.ToDateTime parses the picker text with the current culture. The
 				// condition holds when the birth date falls after the date sixteen years ago. For
 				// example, someone born fifteen years and a day ago is under 16.
-				if(System.DateTime.Now.AddYears(-16)<Convert.ToDateTime(dTDateTimePicker.Text.ToString()))
+				if(System.DateTime.Now.AddYears(-16)<Convert.ToDateTime(dTDateTimePicker.Text))
 				{
 					// Under 16 is only a warning. Yes falls through to the remaining checks, and
 					// No abandons the save.
@@ -219,7 +219,7 @@ namespace ANAMNEZ
 				// The record is keyed on name plus TC number. Saving the same worker again
 				// overwrites the earlier file, because XmlTextWriter creates or truncates the file
 				// at this path.
-				string dosyaadi=aDITextBox.Text.ToString()+" "+tCNOTextBox.Text.ToString();
+				string dosyaadi=aDITextBox.Text+" "+tCNOTextBox.Text;
 				// A null encoding makes the writer use UTF-8. The kayitlar folder under the
 				// start-up directory is not created here. If it is missing, the constructor throws
 				// and the catch below shows "Hata".
