@@ -502,16 +502,12 @@ namespace ANAMNEZ
             try
             {
                 string yol = null;
-                ANAMNEZALMA.InternetConnectionState Descrp = 0;
-                // This test runs while Descrp is still 0, before InternetGetConnectedState fills
-                // it, so conn is always false here.
-                bool conn = ((Descrp & ANAMNEZALMA.InternetConnectionState.INTERNET_CONNECTION_CONFIGURED) != 0);
-        
+                InternetConnectionState flags = 0;
 
                 // The internet check comes before any database work, so the connection is never
                 // opened while the machine reports itself offline. InternetGetConnectedState is
                 // declared outside this file.
-                bool internetconnection = InternetGetConnectedState(ref Descrp, 0);
+                bool internetconnection = InternetGetConnectedState(ref flags, 0);
                 if (internetconnection == true)
                 {
 
@@ -523,26 +519,23 @@ namespace ANAMNEZ
                     }
 
 
-                    string kullanicikurumadi31 = "asistan";
+                    string videoadi = "asistan";
 
-                    SqlCommand komutSatiri31 = new SqlCommand("SELECT * FROM videolink WHERE videoadi = @videoadi", con);
-                    komutSatiri31.Parameters.AddWithValue("@videoadi", kullanicikurumadi31);
-                    SqlDataAdapter DataAdapter31 = new SqlDataAdapter(komutSatiri31);
-                    DataTable DataTable31 = new DataTable();
-                    DataAdapter31.Fill(DataTable31);
-
-                    string[] kurumlar31 = new string[1];
+                    SqlCommand komutSatiri = new SqlCommand("SELECT * FROM videolink WHERE videoadi = @videoadi", con);
+                    komutSatiri.Parameters.AddWithValue("@videoadi", videoadi);
+                    SqlDataAdapter dataAdapter = new SqlDataAdapter(komutSatiri);
+                    DataTable dataTable = new DataTable();
+                    dataAdapter.Fill(dataTable);
 
 
-
-                    int sayi31 = DataTable31.Rows.Count;
-                    if (sayi31 > 0)
+                    int sayi = dataTable.Rows.Count;
+                    if (sayi > 0)
                     {
                         // The link is taken from the third column (index 2) of the first matching
                         // row, so the column order of the videolink table matters. If several rows
                         // share the name, only the first one returned is used. If none match, yol
                         // stays null.
-                        yol = DataTable31.Rows[0].ItemArray[2].ToString();
+                        yol = dataTable.Rows[0].ItemArray[2].ToString();
                     }
 
                     // An exception thrown by Open or Fill skips this Close; the catch closes it.
